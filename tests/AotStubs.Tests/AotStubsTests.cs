@@ -36,12 +36,12 @@ public class AotStubsTests
     [InlineData("op_Implicit", typeof(StaticFunctionInvoker<UnityEngine.Object, bool>))]
     public void EachStubCallsItsOperatorAndThatOperatorsInvoker(string op, Type invoker)
     {
-        var operands = typeof(UnityEngine.Object).GetMethod(op).GetParameters().Length;
+        var operatorMethod = typeof(UnityEngine.Object).GetMethod(op);
         var expected = Describe(new MethodBase[]
         {
-            typeof(UnityEngine.Object).GetMethod(op),
+            operatorMethod,
             invoker.GetConstructor(new[] { typeof(MethodInfo) }),
-            invoker.GetMethod("Invoke", Enumerable.Repeat(typeof(object), 1 + operands).ToArray()),
+            invoker.GetMethod("Invoke", Enumerable.Repeat(typeof(object), 1 + operatorMethod.GetParameters().Length).ToArray()),
             invoker.GetMethod("Invoke", new[] { typeof(object) }),
         });
         var stubs = Stubs.Where(stub => stub.Name.EndsWith("_" + op)).ToList();
