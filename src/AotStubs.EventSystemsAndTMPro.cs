@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // inherits, so the stub refers to it through UnityEngine.Object rather than the type
             // in the method name. With both sides null the result is true. The result is
             // discarded; the line exists so the operator call is compiled into the build.
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             // Naming the closed type StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object,
             // bool> makes the ahead-of-time compiler emit code for that exact instantiation, which
             // cannot be generated at run time. The type arguments must match the operator's two
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             // With both sides null this is false, the negation of the equality stub's result.
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             // This is the same instantiation as the equality stub, because both operators have the
             // shape (Object, Object) -> bool.
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             // The explicit cast calls the implicit operator declared on UnityEngine.Object. For a
             // null reference it yields false, as it does for a destroyed object.
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             // This uses two type arguments, one parameter and a bool return, to match the
             // conversion's signature. The three-argument comparison instantiation does not cover
             // this shape, so it must be named separately.
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -193,7 +193,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -229,7 +229,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -254,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -276,7 +276,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextContainer_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshPro_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -336,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -360,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Asset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -407,7 +407,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -439,7 +439,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -475,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -486,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -518,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -542,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -598,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -609,7 +609,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -620,7 +620,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -652,7 +652,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 == arg1;
+            _ = arg0 == arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -684,7 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
-            bool r0 = arg0 != arg1;
+            _ = arg0 != arg1;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0, arg1);
             arg0_Target.Invoke(null);
@@ -698,7 +698,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object arg0 = default(UnityEngine.Object);
-            bool r0 = (bool)arg0;
+            _ = (bool)arg0;
             var arg0_Target = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             arg0_Target.Invoke(null, arg0);
             arg0_Target.Invoke(null);

@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// unused, so the reference survives into the compiled code. With two null arguments,
 			// Unity's overloaded == returns true. The result is discarded because only the
 			// reference matters.
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    // The type arguments mirror the operator's signature: two UnityEngine.Object
 		    // parameters and a bool result. Changing any of them would make code for a different
 		    // closed generic than the one that matches this operator.
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The cast binds to the implicit bool operator declared on UnityEngine.Object, because
 			// no other conversion from this reference type to bool exists. For the null argument
 			// it yields false.
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    // Only one parameter type comes before bool here. Giving it two would make code for
 		    // the equality shape instead of the conversion.
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -84,7 +84,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RectMask2D_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -132,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -142,7 +142,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Scrollbar_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -174,7 +174,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ScrollRect_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -185,7 +185,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -206,7 +206,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -217,7 +217,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Slider_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Toggle_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ToggleGroup_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -393,7 +393,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -403,7 +403,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Outline_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -446,7 +446,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -457,7 +457,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Shadow_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -547,7 +547,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -595,7 +595,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -605,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -616,7 +616,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -637,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0==arg1;
+			_ = arg0==arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
 			UnityEngine.Object arg1 = default(UnityEngine.Object);
-			var _ = arg0!=arg1;
+			_ = arg0!=arg1;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0, arg1);
 		    m_0.Invoke(null);
@@ -673,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
 			UnityEngine.Object arg0 = default(UnityEngine.Object);
-			var _ = (bool)arg0;
+			_ = (bool)arg0;
 		    var m_0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		    m_0.Invoke(null, arg0);
 		    m_0.Invoke(null);
